@@ -16,6 +16,15 @@ namespace Unity.Services.Core.Environments.Client
         /// <summary>An optional dictionary of headers to be added to the API HTTP requests.</summary>
         public IDictionary<string, string> Headers;
 
+        /// <summary>The built-in settings that client-wide and per-call settings are merged over.</summary>
+        public static readonly Configuration defaultConfiguration = new Configuration
+        {
+            BasePath = "https://services.unity.com",
+            RequestTimeout = 10,
+            NumberOfRetries = 4,
+            Headers = new Dictionary<string, string>()
+        };
+
         /// <summary>
         /// Builds a new configuration in which each value set on a wins and b fills in only what a
         /// leaves null. Neither input is changed. A null a or b throws before anything is built.

@@ -1,11 +1,17 @@
 using System.Collections.Generic;
 
-namespace Unity.Services.Core.Environments.Client
+namespace Unity.Services.Core.Environments.Client.Http
 {
     internal class Response
     {
         public long Status { get; set; }
         public Dictionary<string, string> Headers { get; }
+
+        public Response(HttpClientResponse httpResponse)
+        {
+            Headers = httpResponse.Headers;
+            Status = httpResponse.StatusCode;
+        }
     }
 
     /// <summary>
@@ -14,5 +20,10 @@ namespace Unity.Services.Core.Environments.Client
     internal class Response<T> : Response
     {
         public T Result { get; }
+
+        public Response(HttpClientResponse httpResponse, T result) : base(httpResponse)
+        {
+            Result = result;
+        }
     }
 }

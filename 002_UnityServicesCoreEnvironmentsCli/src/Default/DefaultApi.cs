@@ -4,7 +4,6 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
 using Newtonsoft.Json;
-using Unity.Services.Core.Environments.Client.Client;
 using Unity.Services.Core.Environments.Client.Models;
 
 

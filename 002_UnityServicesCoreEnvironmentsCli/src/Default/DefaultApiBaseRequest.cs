@@ -258,6 +258,39 @@ namespace Unity.Services.Core.Environments.Client.Default
             return contentTypes[0];
         }
 
+        /// <summary>
+        /// True for application/json and for any type/subtype+json, with or without parameters.
+        /// </summary>
+        public bool IsJsonContentType(string contentType)
+        {
+            return contentType != null && System.Text.RegularExpressions.Regex.IsMatch(contentType,
+                "^(application/json|[^;/ \\t]+/[^;/ \\t]+[+]json)[ \\t]*(;.*)?$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+        }
+
+        /// <summary>
+        /// The bytes of a JSON body.
+        /// </summary>
+        public byte[] GetByteArray(string s)
+        {
+            return s.GetAsciiBytes();
+        }
+
+        /// <summary>
+        /// Copies the configuration's headers into headers, replacing those of the same name.
+        /// </summary>
+        public void CopyConfigurationHeaders(Configuration configuration, Dictionary<string, string> headers)
+        {
+            if (configuration?.Headers == null)
+            {
+                return;
+            }
+
+            foreach (var header in configuration.Headers)
+            {
+                headers[header.Key] = header.Value;
+            }
+        }
+
         /// Generates MultipartFormSection for file uploads
         /// <param name="paramName"> string for MultipartFormSection</param>
         /// <param name="stream"> must be non-empty file stream </param>

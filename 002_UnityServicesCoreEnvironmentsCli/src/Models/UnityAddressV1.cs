@@ -16,6 +16,29 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityAddressV1
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityAddressV1" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityAddressV1(Guid id = default(Guid), string genesisId = default(string), Guid organizationId = default(Guid), string organizationGenesisId = default(string), string firstName = default(string), string lastName = default(string), string email = default(string), string phoneNumber = default(string), string street = default(string), string locality = default(string), string postalCode = default(string), string country = default(string), string region = default(string), DateTime createdAt = default(DateTime), DateTime updatedAt = default(DateTime))
+        {
+            Id = id;
+            GenesisId = genesisId;
+            OrganizationId = organizationId;
+            OrganizationGenesisId = organizationGenesisId;
+            FirstName = firstName;
+            LastName = lastName;
+            Email = email;
+            PhoneNumber = phoneNumber;
+            Street = street;
+            Locality = locality;
+            PostalCode = postalCode;
+            Country = country;
+            Region = region;
+            CreatedAt = createdAt;
+            UpdatedAt = updatedAt;
+        }
+
+        /// <summary>
         /// Gets or Sets Id
         /// </summary>
         /// <example>e189a193-7722-4e60-bac3-13c99cd30652</example>

@@ -15,6 +15,23 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityCreateAddressRequest
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityCreateAddressRequest" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityCreateAddressRequest(string firstName, string lastName, string email, string street, string locality, string postalCode, string country, string phoneNumer = default(string), string region = default(string))
+        {
+            FirstName = firstName;
+            LastName = lastName;
+            Email = email;
+            PhoneNumer = phoneNumer;
+            Street = street;
+            Locality = locality;
+            PostalCode = postalCode;
+            Country = country;
+            Region = region;
+        }
+
+        /// <summary>
         /// Gets or Sets FirstName
         /// </summary>
         /// <example>John</example>

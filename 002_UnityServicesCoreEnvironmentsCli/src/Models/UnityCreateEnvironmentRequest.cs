@@ -16,6 +16,15 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityCreateEnvironmentRequest
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityCreateEnvironmentRequest" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityCreateEnvironmentRequest(string name)
+        {
+            Name = name;
+        }
+
+        /// <summary>
         /// Gets or Sets Name
         /// </summary>
         /// <example>My Environment</example>

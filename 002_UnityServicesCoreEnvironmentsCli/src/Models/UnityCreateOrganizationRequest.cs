@@ -16,6 +16,16 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityCreateOrganizationRequest
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityCreateOrganizationRequest" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityCreateOrganizationRequest(string name, IndustryTypeOptions industryType = default(IndustryTypeOptions))
+        {
+            Name = name;
+            IndustryType = industryType;
+        }
+
+        /// <summary>
         /// Gets or Sets Name
         /// </summary>
         /// <example>Acme</example>

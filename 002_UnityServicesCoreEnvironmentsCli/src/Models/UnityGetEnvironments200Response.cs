@@ -15,6 +15,15 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityGetEnvironments200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityGetEnvironments200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityGetEnvironments200Response(List<UnityEnvironmentV1> results = default(List<UnityEnvironmentV1>))
+        {
+            Results = results;
+        }
+
+        /// <summary>
         /// Gets or Sets Results
         /// </summary>
         [Preserve]

@@ -15,6 +15,18 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityGetOrganizationMembers200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityGetOrganizationMembers200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityGetOrganizationMembers200Response(int offset = default(int), int limit = default(int), int total = default(int), List<UnityOrganizationMemberV1> results = default(List<UnityOrganizationMemberV1>))
+        {
+            Offset = offset;
+            Limit = limit;
+            Total = total;
+            Results = results;
+        }
+
+        /// <summary>
         /// Gets or Sets Offset
         /// </summary>
         [Preserve]

@@ -15,6 +15,16 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityGetUserGuestProjects200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityGetUserGuestProjects200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityGetUserGuestProjects200Response(int total = default(int), List<UnityUserGuestProjectV1> results = default(List<UnityUserGuestProjectV1>))
+        {
+            Total = total;
+            Results = results;
+        }
+
+        /// <summary>
         /// Gets or Sets Total
         /// </summary>
         /// <example>50</example>

@@ -16,6 +16,18 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityGetUserPermissions200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityGetUserPermissions200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityGetUserPermissions200Response(List<string> permissions = default(List<string>), string resourceType = default(string), Guid resourceId = default(Guid), Guid userId = default(Guid))
+        {
+            Permissions = permissions;
+            ResourceType = resourceType;
+            ResourceId = resourceId;
+            UserId = userId;
+        }
+
+        /// <summary>
         /// Gets or Sets Permissions
         /// </summary>
         [Preserve]

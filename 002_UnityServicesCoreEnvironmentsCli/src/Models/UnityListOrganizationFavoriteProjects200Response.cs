@@ -15,6 +15,15 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityListOrganizationFavoriteProjects200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityListOrganizationFavoriteProjects200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityListOrganizationFavoriteProjects200Response(List<UnityProjectV1> results = default(List<UnityProjectV1>))
+        {
+            Results = results;
+        }
+
+        /// <summary>
         /// Gets or Sets Results
         /// </summary>
         [Preserve]

@@ -15,6 +15,18 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityListProjects200Response
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityListProjects200Response" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityListProjects200Response(int total = default(int), int offset = default(int), int limit = default(int), List<UnityProjectV1> results = default(List<UnityProjectV1>))
+        {
+            Total = total;
+            Offset = offset;
+            Limit = limit;
+            Results = results;
+        }
+
+        /// <summary>
         /// Gets or Sets Total
         /// </summary>
         [Preserve]

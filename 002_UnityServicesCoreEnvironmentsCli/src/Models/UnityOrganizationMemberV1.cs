@@ -16,6 +16,21 @@ namespace Unity.Services.Core.Environments.Client.Models
     internal class UnityOrganizationMemberV1
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityOrganizationMemberV1" /> class.
+        /// </summary>
+        [Preserve]
+        public UnityOrganizationMemberV1(string groupGenesisId = default(string), string groupName = default(string), string role = default(string), string userEmail = default(string), string userGenesisId = default(string), Guid userId = default(Guid), string userName = default(string))
+        {
+            GroupGenesisId = groupGenesisId;
+            GroupName = groupName;
+            Role = role;
+            UserEmail = userEmail;
+            UserGenesisId = userGenesisId;
+            UserId = userId;
+            UserName = userName;
+        }
+
+        /// <summary>
         /// Gets or Sets GroupGenesisId
         /// </summary>
         /// <example>org-grp-00c5e4ab84fb</example>

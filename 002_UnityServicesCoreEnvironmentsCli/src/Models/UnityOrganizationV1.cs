@@ -18,6 +18,20 @@ namespace Unity.Services.Core.Environments.Client.Models
     class UnityOrganizationV1
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityOrganizationV1" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityOrganizationV1(System.Guid id = default(System.Guid), string genesisId = default(string), string name = default(string), string industryType = default(string), System.DateTime createdAt = default(System.DateTime), System.DateTime updatedAt = default(System.DateTime))
+        {
+            Id = id;
+            GenesisId = genesisId;
+            Name = name;
+            IndustryType = industryType;
+            CreatedAt = createdAt;
+            UpdatedAt = updatedAt;
+        }
+
+        /// <summary>
         /// With EmitDefaultValue = false, Id, CreatedAt and UpdatedAt are dropped from the JSON
         /// while they hold their type's default value.
         /// </summary>

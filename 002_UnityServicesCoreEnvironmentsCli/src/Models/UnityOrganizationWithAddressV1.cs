@@ -16,6 +16,21 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity.OrganizationWithAddress.v1")]
     class UnityOrganizationWithAddressV1
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityOrganizationWithAddressV1" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityOrganizationWithAddressV1(System.Guid id = default(System.Guid), string genesisId = default(string), string name = default(string), string industryType = default(string), UnityAddressV1 address = default(UnityAddressV1), System.DateTime createdAt = default(System.DateTime), System.DateTime updatedAt = default(System.DateTime))
+        {
+            Id = id;
+            GenesisId = genesisId;
+            Name = name;
+            IndustryType = industryType;
+            Address = address;
+            CreatedAt = createdAt;
+            UpdatedAt = updatedAt;
+        }
+
         [Preserve()]
         [DataMember(Name = "id", EmitDefaultValue = false)]
         public System.Guid Id { get; }

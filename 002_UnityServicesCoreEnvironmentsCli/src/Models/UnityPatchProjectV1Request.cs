@@ -16,6 +16,16 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity_patchProject_v1_request")]
     class UnityPatchProjectV1Request
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityPatchProjectV1Request" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityPatchProjectV1Request(string name = default(string), string iconUrl = default(string))
+        {
+            Name = name;
+            IconUrl = iconUrl;
+        }
+
         [Preserve()]
         [DataMember(Name = "name", EmitDefaultValue = false)]
         public string Name { get; }

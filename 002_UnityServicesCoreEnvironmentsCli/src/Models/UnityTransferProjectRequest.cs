@@ -16,6 +16,15 @@ namespace Unity.Services.Core.Environments.Client.Models
     class UnityTransferProjectRequest
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="UnityTransferProjectRequest" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityTransferProjectRequest(System.Guid destinationOrganizationId)
+        {
+            DestinationOrganizationId = destinationOrganizationId;
+        }
+
+        /// <summary>
         /// IsRequired together with EmitDefaultValue = true means the id is always written to the
         /// JSON, even at its default value, unlike the optional members of the other models.
         /// </summary>

@@ -15,6 +15,16 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity_updateOrganization_request")]
     class UnityUpdateOrganizationRequest
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityUpdateOrganizationRequest" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityUpdateOrganizationRequest(string name = default(string), IndustryTypeOptions industryType = default(IndustryTypeOptions))
+        {
+            Name = name;
+            IndustryType = industryType;
+        }
+
         [Preserve()]
         [DataMember(Name = "name", EmitDefaultValue = false)]
         public string Name { get; }

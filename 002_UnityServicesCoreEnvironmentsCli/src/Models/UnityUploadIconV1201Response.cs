@@ -16,6 +16,16 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity_uploadIcon_v1_201_response")]
     class UnityUploadIconV1201Response
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityUploadIconV1201Response" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityUploadIconV1201Response(string filename = default(string), string iconUrl = default(string))
+        {
+            Filename = filename;
+            IconUrl = iconUrl;
+        }
+
         [Preserve()]
         [DataMember(Name = "filename", EmitDefaultValue = false)]
         public string Filename { get; }

@@ -16,6 +16,19 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity.UserOrganizations.v1")]
     class UnityUserOrganizationsV1
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityUserOrganizationsV1" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityUserOrganizationsV1(System.Guid id = default(System.Guid), string genesisId = default(string), string name = default(string), string email = default(string), List<UnityUserOrganizationsV1OrganizationsInner> organizations = default(List<UnityUserOrganizationsV1OrganizationsInner>))
+        {
+            Id = id;
+            GenesisId = genesisId;
+            Name = name;
+            Email = email;
+            Organizations = organizations;
+        }
+
         [Preserve()]
         [DataMember(Name = "id", EmitDefaultValue = false)]
         public System.Guid Id { get; }

@@ -16,6 +16,19 @@ namespace Unity.Services.Core.Environments.Client.Models
     [DataContract(Name = "unity_UserOrganizations_v1_organizations_inner")]
     class UnityUserOrganizationsV1OrganizationsInner
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UnityUserOrganizationsV1OrganizationsInner" /> class.
+        /// </summary>
+        [Preserve()]
+        public UnityUserOrganizationsV1OrganizationsInner(System.Guid id = default(System.Guid), string genesisId = default(string), string name = default(string), string role = default(string), UnityAddressV1 address = default(UnityAddressV1))
+        {
+            Id = id;
+            GenesisId = genesisId;
+            Name = name;
+            Role = role;
+            Address = address;
+        }
+
         [Preserve()]
         [DataMember(Name = "id", EmitDefaultValue = false)]
         public System.Guid Id { get; }
