@@ -25,7 +25,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 Configuration defaultConfiguration = new Configuration(
                     basePath: "https://services.unity.com",
                     requestTimeout: _baseTimeout,
-                    retries: 4
+                    numRetries: 4, headers: null
                 );
 
                 return Configuration.MergeConfigurations(_configuration, defaultConfiguration);
