@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Unity.Services.Core.Environments.Client.Default;
 using UnityEngine.Networking;
 
 namespace Unity.Services.Core.Environments.Client.Http
@@ -43,10 +44,7 @@ namespace Unity.Services.Core.Environments.Client.Http
             string url = builder.ConstructUrl(configuration.BasePath);
             object body = builder.ConstructBody();
             Dictionary<string, string> headers = builder.ConstructHeaders(configuration);
-            foreach (var header in configuration.Headers)
-            {
-                headers[header.Key] = header.Value;
-            }
+            ((DefaultApiBaseRequest)request).CopyConfigurationHeaders(configuration, headers);
 
             var requestTimeout = configuration.RequestTimeout ?? (int)timeout.TotalSeconds;
             var response = body is List<IMultipartFormSection> form
