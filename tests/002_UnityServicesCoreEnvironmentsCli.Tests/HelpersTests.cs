@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using System.Threading.Tasks;
 using Unity.Services.Core.Environments.Client.Default;
 using Unity.Services.Core.Environments.Client.ErrorMitigation;
 using Unity.Services.Core.Environments.Client.Helpers;
@@ -16,10 +17,21 @@ namespace Unity.Services.Core.Environments.Client.Tests
 {
     public class HelpersTests
     {
+        sealed class RecordingContext : SynchronizationContext
+        {
+            public int Posts;
+
+            public override void Post(SendOrPostCallback callback, object state)
+            {
+                Posts++;
+                callback(state);
+            }
+        }
+
         [Fact]
         public void EngineStateFollowsPlayModeAndThreadHelperCapturesTheLoadingThread()
         {
-            var context = new SynchronizationContext();
+            var context = new RecordingContext();
             SynchronizationContext.SetSynchronizationContext(context);
             ThreadHelper.Init();
             EngineStateHelper.Init();
@@ -28,7 +40,9 @@ namespace Unity.Services.Core.Environments.Client.Tests
             EditorApplication.isPlaying = true;
             var playing = EngineStateHelper.IsPlaying;
             EditorApplication.isPlaying = false;
+            Task.Factory.StartNew(() => { }, CancellationToken.None, TaskCreationOptions.None, ThreadHelper.TaskScheduler).Wait();
 
+            Assert.Equal(1, context.Posts);
             Assert.Same(context, ThreadHelper.SynchronizationContext);
             Assert.Equal(Thread.CurrentThread.ManagedThreadId, ThreadHelper.MainThreadId);
             Assert.True(playing);
@@ -62,6 +76,18 @@ namespace Unity.Services.Core.Environments.Client.Tests
             Assert.Equal("dev", parsed.Name);
             Assert.False("[1,\"x\",3]".TryParseJson(out List<int> partial));
             Assert.Equal(new[] { 1, 3 }, partial);
+        }
+
+        [Fact]
+        public void AListedErrorStatusStillRaisesHttpException()
+        {
+            var statusCodeToTypeMap = new Dictionary<string, Type> { { "204", null }, { "404", typeof(Models.UnityNotFoundV1) } };
+
+            ResponseHandler.HandleAsyncResponse(new HttpClientResponse { StatusCode = 204 }, statusCodeToTypeMap);
+            var error = Assert.Throws<HttpException>(() =>
+                ResponseHandler.HandleAsyncResponse(new HttpClientResponse { StatusCode = 404, IsHttpError = true }, statusCodeToTypeMap));
+
+            Assert.Equal(404, error.Response.StatusCode);
         }
 
         [Fact]

@@ -42,6 +42,8 @@ namespace Unity.Services.Core.Environments.Client.Tests
                 new Models.UnityUpdateOrganizationRequest(name: "Acme Games")))).Result;
             var fetched = (await m_Client.UnityGetOrganizationAsync(new UnityGetOrganizationRequest(created.Id))).Result;
             var members = (await m_Client.UnityGetOrganizationMembersAsync(new UnityGetOrganizationMembersRequest(created.Id, roles: new List<string> { "owner", "manager" }))).Result;
+            var plain = await CreateOrganizationAsync("Plain");
+            var plainFetched = (await m_Client.UnityGetOrganizationAsync(new UnityGetOrganizationRequest(plain.Id))).Result;
 
             Assert.Equal("Oil & gas", created.IndustryType);
             Assert.Equal("555", address.PhoneNumber);
@@ -49,6 +51,9 @@ namespace Unity.Services.Core.Environments.Client.Tests
             Assert.Equal("Oil & gas", updated.IndustryType);
             Assert.Equal("Zoë", fetched.Address.FirstName);
             Assert.Equal(m_User, Assert.Single(members.Results).UserId);
+            Assert.Equal("Plain", plain.GetAsQueryParam()["name"]);
+            Assert.Contains("name,Plain,", plain.SerializeAsPathParam());
+            Assert.False(plainFetched.GetAsQueryParam().ContainsKey("industryType"));
         }
 
         [Fact]

@@ -71,9 +71,12 @@ namespace Unity.Services.Core.Environments.Client.Default
 
         public Dictionary<string, string> ConstructHeaders(Configuration operationConfiguration = null)
         {
-            // No Accept or Content-Type headers are sent for this call.
+            // No Accept or Content-Type headers are sent for this call, only the configuration's.
             var headers = new Dictionary<string, string>();
             
+            var configuration = operationConfiguration ?? Configuration.defaultConfiguration;
+            CopyConfigurationHeaders(configuration, headers);
+
             return headers;
         }
     }

@@ -67,9 +67,12 @@ namespace Unity.Services.Core.Environments.Client.Default
 
         public Dictionary<string, string> ConstructHeaders(Configuration operationConfiguration = null)
         {
-            // No headers are added, since no body is sent.
+            // Only the configuration's headers are added, since no body is sent.
             var headers = new Dictionary<string, string>();
             
+            var configuration = operationConfiguration ?? Configuration.defaultConfiguration;
+            CopyConfigurationHeaders(configuration, headers);
+
             return headers;
         }
     }

@@ -76,6 +76,10 @@ namespace Unity.Services.Core.Environments.Client.Default
             var requestContentType = GenerateContentTypeHeader(contentTypes);
             if (requestContentType != null)
                 headers.Add("Content-Type", requestContentType);
+
+            var configuration = operationConfiguration ?? Configuration.defaultConfiguration;
+            CopyConfigurationHeaders(configuration, headers);
+
             return headers;
         }
     }

@@ -34,8 +34,8 @@ namespace Unity.Services.Core.Environments.Client.Http
 
         /// <summary>
         /// Sends the request that request builds with its own ConstructUrl, ConstructBody and
-        /// ConstructHeaders, adding the configuration's headers. A reply that never arrived goes to
-        /// errorHandler; path is the operation's path template, for its message.
+        /// ConstructHeaders, which adds the configuration's headers. A reply that never arrived goes
+        /// to errorHandler; path is the operation's path template, for its message.
         /// </summary>
         protected async Task<HttpClientResponse> HttpRequestAsync(string path, string method, object request, TimeSpan timeout,
             Configuration configuration, Func<string, HttpClientResponse, Task> errorHandler)
@@ -44,7 +44,6 @@ namespace Unity.Services.Core.Environments.Client.Http
             string url = builder.ConstructUrl(configuration.BasePath);
             object body = builder.ConstructBody();
             Dictionary<string, string> headers = builder.ConstructHeaders(configuration);
-            ((DefaultApiBaseRequest)request).CopyConfigurationHeaders(configuration, headers);
 
             var requestTimeout = configuration.RequestTimeout ?? (int)timeout.TotalSeconds;
             var response = body is List<IMultipartFormSection> form

@@ -34,8 +34,9 @@ namespace Unity.Services.Core.Environments.Client.Http
         }
 
         /// <summary>
-        /// Status codes are matched as decimal strings, so 200 looks up "200". A listed code
-        /// returns without reading the body, and any unlisted code throws, even in the 2xx range.
+        /// Status codes are matched as decimal strings, so 200 looks up "200". A listed code that
+        /// is not an error returns without reading the body; a listed error code and any unlisted
+        /// code throw, even in the 2xx range.
         /// </summary>
         public static void HandleAsyncResponse(HttpClientResponse response, Dictionary<string, Type> statusCodeToTypeMap)
         {
@@ -43,6 +44,11 @@ namespace Unity.Services.Core.Environments.Client.Http
 
             if (statusCodeToTypeMap.ContainsKey(status))
             {
+                if (response.IsHttpError || response.IsNetworkError)
+                {
+                    throw new HttpException(response);
+                }
+
                 return;
             }
 

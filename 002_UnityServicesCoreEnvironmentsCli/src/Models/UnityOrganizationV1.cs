@@ -61,8 +61,8 @@ namespace Unity.Services.Core.Environments.Client.Models
 
         /// <summary>
         /// Writes labels and values alternately, separated by commas, e.g.
-        /// "id,&lt;guid&gt;,genesisId,g1,name,Demo,...". Every string property must be non-null,
-        /// since calling ToString on a null reference throws.
+        /// "id,&lt;guid&gt;,genesisId,g1,name,Demo,...". A null string leaves its value empty after
+        /// the label.
         /// </summary>
         internal string SerializeAsPathParam()
         {
@@ -74,17 +74,17 @@ namespace Unity.Services.Core.Environments.Client.Models
             builder.Append(",");
             builder.Append("genesisId");
             builder.Append(",");
-            builder.Append(GenesisId.ToString());
+            builder.Append(GenesisId);
 
             builder.Append(",");
             builder.Append("name");
             builder.Append(",");
-            builder.Append(Name.ToString());
+            builder.Append(Name);
 
             builder.Append(",");
             builder.Append("industryType");
             builder.Append(",");
-            builder.Append(IndustryType.ToString());
+            builder.Append(IndustryType);
 
             builder.Append(",");
             builder.Append("createdAt");
@@ -105,9 +105,21 @@ namespace Unity.Services.Core.Environments.Client.Models
         {
             Dictionary<string, string> paramDict = new Dictionary<string, string>();
             paramDict.Add("id", Id.ToString());
-            paramDict.Add("genesisId", GenesisId.ToString());
-            paramDict.Add("name", Name.ToString());
-            paramDict.Add("industryType", IndustryType.ToString());
+            if (GenesisId != null)
+            {
+                paramDict.Add("genesisId", GenesisId.ToString());
+            }
+
+            if (Name != null)
+            {
+                paramDict.Add("name", Name.ToString());
+            }
+
+            if (IndustryType != null)
+            {
+                paramDict.Add("industryType", IndustryType.ToString());
+            }
+
             paramDict.Add("createdAt", CreatedAt.ToString());
             paramDict.Add("updatedAt", UpdatedAt.ToString());
             return paramDict;

@@ -69,17 +69,17 @@ namespace Unity.Services.Core.Environments.Client.Models
             builder.Append(",");
             builder.Append("genesisId");
             builder.Append(",");
-            builder.Append(GenesisId.ToString());
+            builder.Append(GenesisId);
 
             builder.Append(",");
             builder.Append("name");
             builder.Append(",");
-            builder.Append(Name.ToString());
+            builder.Append(Name);
 
             builder.Append(",");
             builder.Append("industryType");
             builder.Append(",");
-            builder.Append(IndustryType.ToString());
+            builder.Append(IndustryType);
 
             builder.Append(",");
             // The "address" label is written even when Address is null. Only the value after it is
@@ -111,9 +111,21 @@ namespace Unity.Services.Core.Environments.Client.Models
         {
             Dictionary<string, string> paramDict = new Dictionary<string, string>();
             paramDict.Add("id", Id.ToString());
-            paramDict.Add("genesisId", GenesisId.ToString());
-            paramDict.Add("name", Name.ToString());
-            paramDict.Add("industryType", IndustryType.ToString());
+            if (GenesisId != null)
+            {
+                paramDict.Add("genesisId", GenesisId.ToString());
+            }
+
+            if (Name != null)
+            {
+                paramDict.Add("name", Name.ToString());
+            }
+
+            if (IndustryType != null)
+            {
+                paramDict.Add("industryType", IndustryType.ToString());
+            }
+
             // Unlike the path form, the query form leaves the "address" key out entirely when
             // Address is null. The keys are distinct literals, so Dictionary.Add never sees a
             // duplicate here.

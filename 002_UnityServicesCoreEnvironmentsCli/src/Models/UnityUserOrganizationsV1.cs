@@ -59,17 +59,17 @@ namespace Unity.Services.Core.Environments.Client.Models
             builder.Append(",");
             builder.Append("genesisId");
             builder.Append(",");
-            builder.Append(GenesisId.ToString());
+            builder.Append(GenesisId);
 
             builder.Append(",");
             builder.Append("name");
             builder.Append(",");
-            builder.Append(Name.ToString());
+            builder.Append(Name);
 
             builder.Append(",");
             builder.Append("email");
             builder.Append(",");
-            builder.Append(Email.ToString());
+            builder.Append(Email);
 
             builder.Append(",");
             builder.Append("organizations");
@@ -104,10 +104,26 @@ namespace Unity.Services.Core.Environments.Client.Models
         {
             Dictionary<string, string> paramDict = new Dictionary<string, string>();
             paramDict.Add("id", Id.ToString());
-            paramDict.Add("genesisId", GenesisId.ToString());
-            paramDict.Add("name", Name.ToString());
-            paramDict.Add("email", Email.ToString());
-            paramDict.Add("organizations", Organizations.ToString());
+            if (GenesisId != null)
+            {
+                paramDict.Add("genesisId", GenesisId.ToString());
+            }
+
+            if (Name != null)
+            {
+                paramDict.Add("name", Name.ToString());
+            }
+
+            if (Email != null)
+            {
+                paramDict.Add("email", Email.ToString());
+            }
+
+            if (Organizations != null)
+            {
+                paramDict.Add("organizations", string.Join(",", Organizations.ConvertAll(organization => organization.SerializeAsPathParam())));
+            }
+
             return paramDict;
         }
     }

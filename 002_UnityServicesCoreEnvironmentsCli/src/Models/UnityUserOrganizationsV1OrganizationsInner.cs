@@ -62,17 +62,17 @@ namespace Unity.Services.Core.Environments.Client.Models
             builder.Append(",");
             builder.Append("genesisId");
             builder.Append(",");
-            builder.Append(GenesisId.ToString());
+            builder.Append(GenesisId);
 
             builder.Append(",");
             builder.Append("name");
             builder.Append(",");
-            builder.Append(Name.ToString());
+            builder.Append(Name);
 
             builder.Append(",");
             builder.Append("role");
             builder.Append(",");
-            builder.Append(Role.ToString());
+            builder.Append(Role);
 
             builder.Append(",");
             // As with the address-bearing organization, the label stays even when Address is null,
@@ -92,9 +92,21 @@ namespace Unity.Services.Core.Environments.Client.Models
         {
             Dictionary<string, string> paramDict = new Dictionary<string, string>();
             paramDict.Add("id", Id.ToString());
-            paramDict.Add("genesisId", GenesisId.ToString());
-            paramDict.Add("name", Name.ToString());
-            paramDict.Add("role", Role.ToString());
+            if (GenesisId != null)
+            {
+                paramDict.Add("genesisId", GenesisId.ToString());
+            }
+
+            if (Name != null)
+            {
+                paramDict.Add("name", Name.ToString());
+            }
+
+            if (Role != null)
+            {
+                paramDict.Add("role", Role.ToString());
+            }
+
             // The query form omits the "address" key when Address is null.
             if (Address != null)
             {

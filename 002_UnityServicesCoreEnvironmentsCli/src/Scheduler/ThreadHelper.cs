@@ -23,7 +23,7 @@ namespace Unity.Services.Core.Environments.Client.Scheduler
         public static void Init()
         {
             s_SynchronizationContext = SynchronizationContext.Current;
-            s_TaskScheduler = TaskScheduler.Current;
+            s_TaskScheduler = TaskScheduler.FromCurrentSynchronizationContext();
             s_MainThreadId = Thread.CurrentThread.ManagedThreadId;
         }
     }
