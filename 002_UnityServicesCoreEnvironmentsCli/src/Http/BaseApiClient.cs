@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using Unity.Services.Core.Environments.Client.Default;
 using UnityEngine.Networking;
 
 namespace Unity.Services.Core.Environments.Client.Http

@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Newtonsoft.Json.Linq;
 
 namespace Unity.Services.Core.Environments.Client.Http
@@ -20,7 +19,7 @@ namespace Unity.Services.Core.Environments.Client.Http
         {
             if (value is byte[] data)
             {
-                return IsolatedJsonConvert.DeserializeObject(Encoding.UTF8.GetString(data), type, null);
+                return IsolatedJsonConvert.DeserializeObject(data.GetAsUTF8String(), type, null);
             }
 
             var token = value as JToken ?? new JValue(value);
