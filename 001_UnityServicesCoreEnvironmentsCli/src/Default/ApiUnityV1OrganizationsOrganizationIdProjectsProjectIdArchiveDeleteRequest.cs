@@ -57,12 +57,11 @@ namespace Unity.Services.Core.Environments.Client.Default
             }
 
             // to determine the Content-Type header
-            String localVarHttpContentType2 = localVarHttpContentType;
             // The fallback applies only to POST and PATCH. With no content types listed and DELETE
             // as the method, no Content-Type header is sent.
-            if (!string.IsNullOrEmpty(localVarHttpContentType2))
+            if (!string.IsNullOrEmpty(localVarHttpContentType))
             {
-                localVarHeaderParams.Add("Content-Type", localVarHttpContentType2);
+                localVarHeaderParams.Add("Content-Type", localVarHttpContentType);
             }
             else if ("DELETE" == "POST" || "DELETE" == "PATCH")
             {

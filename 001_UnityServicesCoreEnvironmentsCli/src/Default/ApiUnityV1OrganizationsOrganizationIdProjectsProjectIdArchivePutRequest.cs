@@ -57,12 +57,11 @@ namespace Unity.Services.Core.Environments.Client.Default
             }
 
             // to determine the Content-Type header
-            String localVarHttpContentType2 = localVarHttpContentType;
             // No content types are listed, and PUT is not one of the fallback methods, so no
             // Content-Type is added.
-            if (!string.IsNullOrEmpty(localVarHttpContentType2))
+            if (!string.IsNullOrEmpty(localVarHttpContentType))
             {
-                localVarHeaderParams.Add("Content-Type", localVarHttpContentType2);
+                localVarHeaderParams.Add("Content-Type", localVarHttpContentType);
             }
             else if ("PUT" == "POST" || "PUT" == "PATCH")
             {

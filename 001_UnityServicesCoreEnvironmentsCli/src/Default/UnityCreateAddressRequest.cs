@@ -63,12 +63,11 @@ namespace Unity.Services.Core.Environments.Client.Default
             }
 
             // to determine the Content-Type header
-            String localVarHttpContentType2 = localVarHttpContentType;
             // Add is safe here because Content-Type has not been set yet. A duplicate key would
             // throw.
-            if (!string.IsNullOrEmpty(localVarHttpContentType2))
+            if (!string.IsNullOrEmpty(localVarHttpContentType))
             {
-                localVarHeaderParams.Add("Content-Type", localVarHttpContentType2);
+                localVarHeaderParams.Add("Content-Type", localVarHttpContentType);
             }
             else if ("POST" == "POST" || "POST" == "PATCH")
             {

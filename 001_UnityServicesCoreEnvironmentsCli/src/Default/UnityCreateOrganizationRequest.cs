@@ -58,11 +58,10 @@ namespace Unity.Services.Core.Environments.Client.Default
             }
 
             // to determine the Content-Type header
-            String localVarHttpContentType2 = localVarHttpContentType;
             // Content-Type is absent at this point, so Add cannot hit a duplicate key.
-            if (!string.IsNullOrEmpty(localVarHttpContentType2))
+            if (!string.IsNullOrEmpty(localVarHttpContentType))
             {
-                localVarHeaderParams.Add("Content-Type", localVarHttpContentType2);
+                localVarHeaderParams.Add("Content-Type", localVarHttpContentType);
             }
             else if ("POST" == "POST" || "POST" == "PATCH")
             {

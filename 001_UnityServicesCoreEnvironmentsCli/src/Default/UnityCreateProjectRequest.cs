@@ -66,10 +66,9 @@ namespace Unity.Services.Core.Environments.Client.Default
             }
 
             // to determine the Content-Type header
-            String localVarHttpContentType2 = localVarHttpContentType;
-            if (!string.IsNullOrEmpty(localVarHttpContentType2))
+            if (!string.IsNullOrEmpty(localVarHttpContentType))
             {
-                localVarHeaderParams.Add("Content-Type", localVarHttpContentType2);
+                localVarHeaderParams.Add("Content-Type", localVarHttpContentType);
             }
             else if ("POST" == "POST" || "POST" == "PATCH")
             {
