@@ -18,8 +18,7 @@ namespace Unity.Services.Core.Environments.Client.Default
 
         public static string SerializeToString<T>(T obj)
         {
-            string serialized = Http.IsolatedJsonConvert.SerializeObject(obj);
-            return serialized;
+            return Http.IsolatedJsonConvert.SerializeObject(obj);
         }
     }
 }

@@ -45,9 +45,7 @@ namespace Unity.Services.Core.Environments.Client.Http
 
             // Awaiting works through the GetAwaiter extension in UnityWebRequestHelpers. HTTP and
             // network failures come back as flags on the response, not as exceptions.
-            HttpClientResponse response = await unityWebRequest.SendWebRequest();
-
-            return response;
+            return await unityWebRequest.SendWebRequest();
         }
 
         /// <summary>
@@ -94,9 +92,7 @@ namespace Unity.Services.Core.Environments.Client.Http
 
             unityWebRequest.timeout = requestTimeout;
 
-            HttpClientResponse response = await unityWebRequest.SendWebRequest();
-
-            return response;
+            return await unityWebRequest.SendWebRequest();
         }
     }
 }

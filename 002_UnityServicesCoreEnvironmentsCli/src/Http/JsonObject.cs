@@ -33,9 +33,7 @@ namespace Unity.Services.Core.Environments.Client.Http
                 throw new InvalidCastException("GetAsString can only be called on a JsonObject represented by a string");
             }
 
-            var text = (string)obj;
-
-            return text;
+            return (string)obj;
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace Unity.Services.Core.Environments.Client.Http
         public static object TryDeserializeResponse(HttpClientResponse response, Type type)
         {
             var deserializationSettings = DeserializationSettings.Default;
-            var deserialized = deserializationSettings.ConvertJsonToObjectOfType(response.Data, type);
-            return deserialized;
+            return deserializationSettings.ConvertJsonToObjectOfType(response.Data, type);
         }
 
         /// <summary>

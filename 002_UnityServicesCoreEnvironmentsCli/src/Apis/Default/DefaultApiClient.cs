@@ -49,10 +49,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
 
             // The type argument must be the same type as the success entry in the table above.
             // When changing either one, keep them in step.
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -78,10 +75,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -107,10 +101,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) }
             };
 
-            Client.Http.Response<Client.Models.UnityAddressV1> response =
-                ToApiResponse<Client.Models.UnityAddressV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityAddressV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -142,10 +133,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "410", typeof(Client.Models.UnityApiGone) }
             };
 
-            Client.Http.Response<Client.Models.UnityEnvironmentV1> response =
-                ToApiResponse<Client.Models.UnityEnvironmentV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityEnvironmentV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -171,10 +159,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -202,10 +187,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityOrganizationV1> response =
-                ToApiResponse<Client.Models.UnityOrganizationV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityOrganizationV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -231,10 +213,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -268,9 +247,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "409", typeof(Client.Models.UnityEnvironmentVariableConflict) },
                 { "410", typeof(Client.Models.UnityApiGone) }
             };
-            Client.Http.Response response = ToApiResponse(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -295,9 +272,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) },
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
-            Client.Http.Response response = ToApiResponse(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -326,10 +301,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "500", typeof(Client.Models.UnityInternalServerError) }
             };
 
-            Client.Http.Response<Client.Models.UnityEnvironmentV1> response =
-                ToApiResponse<Client.Models.UnityEnvironmentV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityEnvironmentV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -357,10 +329,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "500", typeof(Client.Models.UnityInternalServerError) }
             };
 
-            Client.Http.Response<Client.Models.UnityGetEnvironments200Response> response =
-                ToApiResponse<Client.Models.UnityGetEnvironments200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityGetEnvironments200Response>(httpClientResponse, responseTypes);
         }
 
         public async System.Threading.Tasks.Task<Client.Http.Response<Client.Models.UnityOrganizationWithAddressV1>> UnityGetOrganizationAsync(Client.Default.UnityGetOrganizationRequest request, Configuration? operationConfiguration = null)
@@ -383,10 +352,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityOrganizationWithAddressV1> response =
-                ToApiResponse<Client.Models.UnityOrganizationWithAddressV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityOrganizationWithAddressV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -414,10 +380,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityGetOrganizationMembers200Response> response =
-                ToApiResponse<Client.Models.UnityGetOrganizationMembers200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityGetOrganizationMembers200Response>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -444,10 +407,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -473,10 +433,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) }
             };
 
-            Client.Http.Response<Client.Models.UnityGetUserGuestProjects200Response> response =
-                ToApiResponse<Client.Models.UnityGetUserGuestProjects200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityGetUserGuestProjects200Response>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -502,10 +459,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityUserOrganizationsV1> response =
-                ToApiResponse<Client.Models.UnityUserOrganizationsV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityUserOrganizationsV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -531,10 +485,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) }
             };
 
-            Client.Http.Response<Client.Models.UnityGetUserPermissions200Response> response =
-                ToApiResponse<Client.Models.UnityGetUserPermissions200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityGetUserPermissions200Response>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -561,10 +512,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "403", typeof(Client.Models.UnityForbidden) }
             };
 
-            Client.Http.Response<Client.Models.UnityListOrganizationFavoriteProjects200Response> response =
-                ToApiResponse<Client.Models.UnityListOrganizationFavoriteProjects200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityListOrganizationFavoriteProjects200Response>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -591,10 +539,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityListOrganizationFavoriteProjects200Response> response =
-                ToApiResponse<Client.Models.UnityListOrganizationFavoriteProjects200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityListOrganizationFavoriteProjects200Response>(httpClientResponse, responseTypes);
         }
 
         public async System.Threading.Tasks.Task<Client.Http.Response<Client.Models.UnityListProjects200Response>> UnityListProjectsAsync(Client.Default.UnityListProjectsRequest request, Configuration? operationConfiguration = null)
@@ -617,10 +562,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityListProjects200Response> response =
-                ToApiResponse<Client.Models.UnityListProjects200Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityListProjects200Response>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -647,10 +589,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -677,10 +616,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityProjectV1> response =
-                ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityProjectV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -707,10 +643,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityOrganizationWithAddressV1> response =
-                ToApiResponse<Client.Models.UnityOrganizationWithAddressV1>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityOrganizationWithAddressV1>(httpClientResponse, responseTypes);
         }
 
         /// <summary>
@@ -738,10 +671,7 @@ namespace Unity.Services.Core.Environments.Client.Apis.Default
                 { "404", typeof(Client.Models.UnityNotFoundV1) }
             };
 
-            Client.Http.Response<Client.Models.UnityUploadIconV1201Response> response =
-                ToApiResponse<Client.Models.UnityUploadIconV1201Response>(httpClientResponse, responseTypes);
-
-            return response;
+            return ToApiResponse<Client.Models.UnityUploadIconV1201Response>(httpClientResponse, responseTypes);
         }
     }
 }
