@@ -10,7 +10,7 @@ using Models = Unity.Services.Core.Environments.Client.Models;
 namespace Unity.Services.Core.Environments.Client.Tests
 {
     /// <summary>
-    /// The jobs that parts 001 and 002 both offer, compiled into each part's test project against
+    /// The calls that parts 001 and 002 both offer, compiled into each part's test project against
     /// that part's own classes; each project gives NewClient and its own error and settings tests.
     /// </summary>
     public partial class ApiClientTests : IClassFixture<ServerFixture>
