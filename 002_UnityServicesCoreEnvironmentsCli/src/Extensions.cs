@@ -6,10 +6,9 @@ namespace Unity.Services.Core.Environments.Client
     static class Extensions
     {
         /// <summary>
-        /// The bytes of a request body or a multipart boundary. ASCII text gives its ASCII bytes;
-        /// other characters are written as UTF-8, so JSON text arrives intact.
+        /// The UTF-8 bytes of a request body or a multipart boundary, so JSON text arrives intact.
         /// </summary>
-        public static byte[] GetAsciiBytes(this string s)
+        public static byte[] GetUTF8Bytes(this string s)
         {
             return Encoding.UTF8.GetBytes(s);
         }

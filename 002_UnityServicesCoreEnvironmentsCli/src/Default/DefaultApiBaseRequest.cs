@@ -206,7 +206,7 @@ namespace Unity.Services.Core.Environments.Client.Default
 
             var serialized = JsonSerialization.SerializeToString(o);
  
-            return serialized.GetAsciiBytes();
+            return serialized.GetUTF8Bytes();
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace Unity.Services.Core.Environments.Client.Default
         /// </summary>
         public byte[] GetByteArray(string s)
         {
-            return s.GetAsciiBytes();
+            return s.GetUTF8Bytes();
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace Unity.Services.Core.Environments.Client.Default
             // Uses JsonConvert's default settings.
             string serialized = Http.IsolatedJsonConvert.SerializeObject(obj);
             // This produces the same text as SerializeToString; only the returned form differs.
-            return serialized.GetAsciiBytes();
+            return serialized.GetUTF8Bytes();
         }
 
         public static string SerializeToString<T>(T obj)

@@ -75,7 +75,7 @@ namespace Unity.Services.Core.Environments.Client.Http
                 // same boundary.
                 if (boundary != null)
                 {
-                    delegateBody = UnityWebRequest.SerializeFormSections(body, boundary.GetAsciiBytes());
+                    delegateBody = UnityWebRequest.SerializeFormSections(body, boundary.GetUTF8Bytes());
                 }
                 else
                 {
