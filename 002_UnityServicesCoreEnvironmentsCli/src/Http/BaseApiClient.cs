@@ -66,14 +66,13 @@ namespace Unity.Services.Core.Environments.Client.Http
         }
 
         /// <summary>
-        /// A 2xx reply becomes the Response with its body read as T (default when empty); any other
+        /// A 2xx reply becomes the Response with its body read as T; any other
         /// reply raises HttpException.
         /// </summary>
         protected static Response<T> ToApiResponse<T>(HttpClientResponse response, Dictionary<string, Type> responseTypes)
         {
             ThrowIfNotSuccess(response, responseTypes);
-            var result = response.Data == null || response.Data.Length == 0 ? default : ResponseHandler.TryDeserializeResponse<T>(response);
-            return new Response<T>(response, result);
+            return new Response<T>(response, ResponseHandler.TryDeserializeResponse<T>(response));
         }
 
         protected static Response ToApiResponse(HttpClientResponse response, Dictionary<string, Type> responseTypes)
